@@ -1,0 +1,9 @@
+/// <summary>
+/// Display states of a fish in the aquarium.
+/// </summary>
+public enum AquaFishState
+{
+	MoveFree,
+	Show,
+	Hide
+}

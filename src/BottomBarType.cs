@@ -1,0 +1,5 @@
+public enum BottomBarType
+{
+	Main,
+	WorldMap
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Currency or resource being bought.
+/// </summary>
+public enum BuyType
+{
+	Energy,
+	Gold,
+	Jewel
+}

@@ -1,0 +1,4 @@
+/// <summary>
+/// Handler that receives which equipment UI element was tapped.
+/// </summary>
+public delegate void DelegateEquipEvent(EQUIP_UI_EVENT evt);

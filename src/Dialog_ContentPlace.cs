@@ -1,0 +1,9 @@
+/// <summary>
+/// Where dialogue content is placed.
+/// </summary>
+public enum Dialog_ContentPlace
+{
+	Left,
+	Right,
+	Center
+}

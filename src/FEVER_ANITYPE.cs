@@ -1,0 +1,11 @@
+/// <summary>
+/// NONE is 0, the default.
+/// </summary>
+public enum FEVER_ANITYPE
+{
+	NONE = 0,
+	MOVE,
+	SCALE,
+	ALPHA,
+	COLOR
+}

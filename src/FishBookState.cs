@@ -1,0 +1,9 @@
+/// <summary>
+/// Members are in progress order.
+/// </summary>
+public enum FishBookState
+{
+	Collecting,
+	PreRewardComplete,
+	RewardComplete
+}

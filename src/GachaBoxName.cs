@@ -1,0 +1,9 @@
+/// <summary>
+/// Ticket is 0.
+/// </summary>
+public enum GachaBoxName
+{
+	Ticket,
+	Gold,
+	Cash
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// FALSE is 0 and TRUE is 1.
+/// </summary>
+public enum IFTestEnum
+{
+	FALSE,
+	TRUE
+}

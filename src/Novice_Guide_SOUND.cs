@@ -1,0 +1,9 @@
+/// <summary>
+/// RAIN is 0.
+/// </summary>
+public enum Novice_Guide_SOUND
+{
+	RAIN,
+	THUNDER,
+	BIRD
+}

@@ -1,0 +1,4 @@
+/// <summary>
+/// Callback with no arguments.
+/// </summary>
+internal delegate void OverTensionAniFunc();

@@ -1,0 +1,9 @@
+/// <summary>
+/// PayRetSuc is 0, the default.
+/// </summary>
+public enum PayRetType
+{
+	PayRetSuc,
+	PayRetFail,
+	PayRetCancel
+}

@@ -1,0 +1,4 @@
+/// <summary>
+/// Called when a popup closes.
+/// </summary>
+public delegate void PopupDelegateClose();

@@ -1,0 +1,4 @@
+/// <summary>
+/// Receives a progress value.
+/// </summary>
+public delegate void PopupDelegateProcress(float progress);

@@ -1,0 +1,4 @@
+/// <summary>
+/// Callback that asks a popup to refresh its UI.
+/// </summary>
+public delegate void PopupDelegateUpdateUI();

@@ -1,0 +1,9 @@
+/// <summary>
+/// Gold is 0, the default.
+/// </summary>
+public enum PriceType
+{
+	Gold,
+	Shell,
+	Cash
+}
