@@ -26,6 +26,11 @@ public class TPayMsg : BProtocolBase
 	 */
 	public override bool Read( BProtocolStreamRead s )
 	{
+		if( !s.Read(__iPayType, 1) )	return( false );
+		if( !s.Read(__iAddCash, 2) )	return( false );
+		if( !s.Read(__iAddGold, 3) )	return( false );
+		if( !s.Read(__iAddEnergy, 4) )	return( false );
+
 		return( true );
 	}
 

@@ -168,7 +168,7 @@ public class MessageTests
 	}
 
 	[Fact]
-	public void PaymentWritesItsFourIntsUnderTagsOneToFour()
+	public void PaymentWritesItsFourIntsUnderTagsOneToFourAndReadsThemBack()
 	{
 		TPayMsg pay = new TPayMsg();
 		pay.m_nPayType = 2;
@@ -188,6 +188,12 @@ public class MessageTests
 			Assert.Equal(expected[tag - 1], v.val);
 		}
 		Assert.False(s.Read(new BCryptString(), 5));
+
+		TPayMsg back = new TPayMsg();
+		Assert.True(back.Read(new BProtocolStreamRead(w.ToArray())));
+		Assert.Equal(new[] { 2, 300, 4000, 5 }, new[] { back.m_nPayType, back.m_nAddCash, back.m_nAddGold, back.m_nAddEnergy });
+		Assert.Null(back.m_strSrc);
+		Assert.False(new TPayMsg().Read(new BProtocolStreamRead(new byte[0])));
 	}
 
 	[Theory]
