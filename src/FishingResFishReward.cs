@@ -241,16 +241,16 @@ public FishingResFishReward() : base()
 	{
 		m_iReturnCode = (int)json["m1"].n;
 		m_iCash = (int)json["m8"].n;
-		m_strItemID = (string)json["m10"].str;
+		m_strItemID = json["m10"].str;
 		m_iGold = (int)json["m12"].n;
 		m_iExp = (int)json["m13"].n;
 		m_iItemCount = (int)json["m14"].n;
 		m_nAquaFishUID = (long)json["m15"].n;
 		m_nItemUID = (long)json["m16"].n;
-		m_bContestTimeover = (bool)json["m26"].b;
-		m_bNewMail = (bool)json["m27"].b;
+		m_bContestTimeover = json["m26"].b;
+		m_bNewMail = json["m27"].b;
 		m_iItemUpgrade = (int)json["m28"].n;
-		m_strItemAttr = (string)json["m29"].str;
+		m_strItemAttr = json["m29"].str;
 	}
 
 	public override void Write(JSONObject json)

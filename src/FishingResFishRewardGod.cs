@@ -135,7 +135,7 @@ public FishingResFishRewardGod() : base()
 		m_iAddCash = (int)json["m2"].n;
 		m_iAddGold = (int)json["m3"].n;
 		m_iAddExp = (int)json["m4"].n;
-		m_bNewMail = (bool)json["m5"].b;
+		m_bNewMail = json["m5"].b;
 		// If "m6" is missing the array type, the list is left as it was. Entries are appended
 		// without clearing first, so reading into a used instance keeps its earlier items. Entries
 		// that are not objects are skipped and logged only when DebugSwitch.bOn is set.

@@ -302,15 +302,15 @@ public FishingResGacha() : base()
 		m_iGold = (int)json["m3"].n;
 		m_iGachaTicket = (int)json["m4"].n;
 		m_nItemUID = (long)json["m5"].n;
-		m_strItemID = (string)json["m6"].str;
+		m_strItemID = json["m6"].str;
 		m_iItemUpgrade = (int)json["m7"].n;
 		m_iItemCount = (int)json["m8"].n;
-		m_strItemAttr = (string)json["m9"].str;
+		m_strItemAttr = json["m9"].str;
 		m_iGachaGoldTicket = (int)json["m10"].n;
 		m_iGachaCashTicket = (int)json["m11"].n;
 		m_iAddGold = (int)json["m12"].n;
 		m_iAddCash = (int)json["m13"].n;
-		m_strAction = (string)json["m14"].str;
+		m_strAction = json["m14"].str;
 		m_iAddItemCount = (int)json["m15"].n;
 		// A non-array "m16" leaves the list unchanged. Entries are appended without clearing, so a
 		// reused instance keeps its earlier items. Entries that are not objects are skipped and

@@ -74,7 +74,7 @@ public FishingResInvitation() : base()
 	public override void Read(JSONObject json)
 	{
 		m_iReturnCode = (int)json["m1"].n;
-		m_bNewMail = (bool)json["m2"].b;
+		m_bNewMail = json["m2"].b;
 	}
 
 	public override void Write(JSONObject json)

@@ -87,18 +87,18 @@ public class FishingResMissionFish : BProtocolBase
 	{
 		// The (int) casts truncate toward zero, so 3.9 becomes 3.
 		m_iReturnCode = (int)json["m1"].n;
-		m_strFishID_1 = (string)json["m2"].str;
-		m_bCatch_1 = (bool)json["m3"].b;
-		m_strFishID_2 = (string)json["m4"].str;
-		m_bCatch_2 = (bool)json["m5"].b;
-		m_strFishID_3 = (string)json["m6"].str;
-		m_bCatch_3 = (bool)json["m7"].b;
-		m_dateFinish = (string)json["m9"].str;
-		m_strItemID = (string)json["m10"].str;
+		m_strFishID_1 = json["m2"].str;
+		m_bCatch_1 = json["m3"].b;
+		m_strFishID_2 = json["m4"].str;
+		m_bCatch_2 = json["m5"].b;
+		m_strFishID_3 = json["m6"].str;
+		m_bCatch_3 = json["m7"].b;
+		m_dateFinish = json["m9"].str;
+		m_strItemID = json["m10"].str;
 		m_iItemCount = (int)json["m11"].n;
-		m_bRewardComplete = (bool)json["m12"].b;
-		m_strMissionID = (string)json["m13"].str;
-		m_bNewMission = (bool)json["m14"].b;
+		m_bRewardComplete = json["m12"].b;
+		m_strMissionID = json["m13"].str;
+		m_bNewMission = json["m14"].b;
 		m_iEventID = (int)json["m15"].n;
 		m_iEventOption = (int)json["m16"].n;
 	}

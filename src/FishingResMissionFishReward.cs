@@ -71,11 +71,11 @@ public class FishingResMissionFishReward : BProtocolBase
 		m_iReturnCode = (int)json["m1"].n;
 		// The 64-bit UID arrives as a JSON number and is cast to long.
 		m_nItemUID = (long)json["m2"].n;
-		m_strItemID = (string)json["m3"].str;
+		m_strItemID = json["m3"].str;
 		m_iItemCount = (int)json["m4"].n;
-		m_strItemAttr = (string)json["m5"].str;
+		m_strItemAttr = json["m5"].str;
 		m_iItemUpgrade = (int)json["m6"].n;
-		m_bNewMail = (bool)json["m7"].b;
+		m_bNewMail = json["m7"].b;
 		m_iAddGold = (int)json["m8"].n;
 		m_iAddCash = (int)json["m9"].n;
 		m_iAddEnergy = (int)json["m10"].n;

@@ -178,7 +178,7 @@ public class FishingUserInfo : BProtocolBase
         }
         m_iEnergy = (int)json["m11"].n;
         // This is stored as the raw string from m12. No format check happens here.
-        m_dateLastTime = (string)json["m12"].str;
+        m_dateLastTime = json["m12"].str;
         m_quests.Read( json["m13"] );
         if( json["m14"].type == JSONObject.Type.ARRAY )
         {
@@ -197,7 +197,7 @@ public class FishingUserInfo : BProtocolBase
                 m_listTicket.Add( t );
             }
         }
-        m_strDailyQuestDate = (string)json["m17"].str;
+        m_strDailyQuestDate = json["m17"].str;
         if( json["m19"].type == JSONObject.Type.ARRAY )
         {
             foreach( JSONObject i in json["m19"].list )
@@ -330,12 +330,12 @@ public class FishingUserInfo : BProtocolBase
         // The sign-in and purchase fields below have no binary tag, so JSON and their properties
         // are the only ways to fill them.
         m_iSignKeeypDay = (int)json["m43"].i;
-        m_strLastSignDate = (string)json["m44"].str;
-        m_bFirstChestBuy = (bool)json["m45"].b;
+        m_strLastSignDate = json["m44"].str;
+        m_bFirstChestBuy = json["m45"].b;
         m_iFastPayIdx = (int)json["m46"].i;
-        m_bGiftBuy_GameFail_1 = (bool)json["m47"].b;
-        m_bGiftBuy_GameFail_16 = (bool)json["m48"].b;
-        m_bFirstStagePresent = (bool)json["m49"].b;
+        m_bGiftBuy_GameFail_1 = json["m47"].b;
+        m_bGiftBuy_GameFail_16 = json["m48"].b;
+        m_bFirstStagePresent = json["m49"].b;
     }
     /// <summary>
     /// Only the fields that the binary stream carries are applied. Mission params, the sign-in
