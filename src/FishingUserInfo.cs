@@ -80,31 +80,31 @@ public class FishingUserInfo : BProtocolBase
     /// </summary>
     public	override bool Read( BProtocolStreamRead s )
     {
-        if( !s.Read( __iLevel, (byte)1 ) ) return false;
-        if( !s.Read( __iExp, (byte)2 ) ) return false;
-        if( !s.Read( __iCash, (byte)3 ) ) return false;
-        if( !s.Read( __iGold, (byte)4 ) ) return false;
-        if( !s.ReadArray<FishingItem>( m_listItem, (byte)5 ) ) return false;
-        if( !s.ReadClass<FishingEquipment>( m_equipment, (byte)6 ) ) return false;
-        if( !s.ReadArray<FishingRecord>( m_listRecord, (byte)7 ) ) return false;
-        if( !s.ReadArray<FishingAchievement>( m_listAchievement, (byte)9 ) ) return false;
-        if( !s.Read( __iEnergy, (byte)11 ) ) return false;
-        if( !s.Read( __dateLastTime, (byte)12 ) ) return false;
-        if( !s.ReadClass<FishingQuestList>( m_quests, (byte)13 ) ) return false;
-        if( !s.ReadArray<FishingKeyValue>( m_listTicket, (byte)14 ) ) return false;
-        if( !s.Read( __strDailyQuestDate, (byte)17 ) ) return false;
-        if( !s.ReadArray<FishingQuestParam>( m_listQuestParam, (byte)20 ) ) return false;
-        if( !s.ReadArray<FishingQuestParam>( m_listQuestDailyParam, (byte)21 ) ) return false;
-        if( !s.Read( __strMainAquaID, (byte)23 ) ) return false;
-        if( !s.ReadArray<FishingKeyValue>( m_listFirstEnter, (byte)24 ) ) return false;
-        if( !s.Read( __iSlotRod, (byte)25 ) ) return false;
-        if( !s.Read( __iBoxKey_Copper, (byte)29 ) ) return false;
-        if( !s.ReadArray<FishingKeyValue>( m_listFishbook, (byte)30 ) ) return false;
-        if( !s.Read( __iBoxKey_Silver, (byte)37 ) ) return false;
-        if( !s.Read( __iBoxKey_King, (byte)38 ) ) return false;
-        if( !s.ReadClass<FishingQuestCompleteV2>( m_QuestComplete, (byte)40 ) ) return false;
-        if( !s.ReadArray<FishingKeyValue>( m_listAchievementComplete, (byte)41 ) ) return false;
-        if( !s.ReadArray<FishingKeyValue>( m_listEventComplete, (byte)42 ) ) return false;
+        if( !s.Read( __iLevel, 1 ) ) return false;
+        if( !s.Read( __iExp, 2 ) ) return false;
+        if( !s.Read( __iCash, 3 ) ) return false;
+        if( !s.Read( __iGold, 4 ) ) return false;
+        if( !s.ReadArray<FishingItem>( m_listItem, 5 ) ) return false;
+        if( !s.ReadClass<FishingEquipment>( m_equipment, 6 ) ) return false;
+        if( !s.ReadArray<FishingRecord>( m_listRecord, 7 ) ) return false;
+        if( !s.ReadArray<FishingAchievement>( m_listAchievement, 9 ) ) return false;
+        if( !s.Read( __iEnergy, 11 ) ) return false;
+        if( !s.Read( __dateLastTime, 12 ) ) return false;
+        if( !s.ReadClass<FishingQuestList>( m_quests, 13 ) ) return false;
+        if( !s.ReadArray<FishingKeyValue>( m_listTicket, 14 ) ) return false;
+        if( !s.Read( __strDailyQuestDate, 17 ) ) return false;
+        if( !s.ReadArray<FishingQuestParam>( m_listQuestParam, 20 ) ) return false;
+        if( !s.ReadArray<FishingQuestParam>( m_listQuestDailyParam, 21 ) ) return false;
+        if( !s.Read( __strMainAquaID, 23 ) ) return false;
+        if( !s.ReadArray<FishingKeyValue>( m_listFirstEnter, 24 ) ) return false;
+        if( !s.Read( __iSlotRod, 25 ) ) return false;
+        if( !s.Read( __iBoxKey_Copper, 29 ) ) return false;
+        if( !s.ReadArray<FishingKeyValue>( m_listFishbook, 30 ) ) return false;
+        if( !s.Read( __iBoxKey_Silver, 37 ) ) return false;
+        if( !s.Read( __iBoxKey_King, 38 ) ) return false;
+        if( !s.ReadClass<FishingQuestCompleteV2>( m_QuestComplete, 40 ) ) return false;
+        if( !s.ReadArray<FishingKeyValue>( m_listAchievementComplete, 41 ) ) return false;
+        if( !s.ReadArray<FishingKeyValue>( m_listEventComplete, 42 ) ) return false;
         return	true;
     }
     /// <summary>
@@ -422,31 +422,31 @@ public class FishingUserInfo : BProtocolBase
     /// </summary>
     public	override bool Write( BProtocolStreamWrite s )
     {
-        if( !s.Write( __iLevel, (byte)1 ) ) return false;
-        if( !s.Write( __iExp, (byte)2 ) ) return false;
-        if( !s.Write( __iCash, (byte)3 ) ) return false;
-        if( !s.Write( __iGold, (byte)4 ) ) return false;
-        if( !s.WriteArray<FishingItem>( m_listItem, (byte)5 ) ) return false;
-        if( !s.WriteClass<FishingEquipment>( m_equipment, (byte)6 ) ) return false;
-        if( !s.WriteArray<FishingRecord>( m_listRecord, (byte)7 ) ) return false;
-        if( !s.WriteArray<FishingAchievement>( m_listAchievement, (byte)9 ) ) return false;
-        if( !s.Write( __iEnergy, (byte)11 ) ) return false;
-        if( !s.Write( __dateLastTime, (byte)12 ) ) return false;
-        if( !s.WriteClass<FishingQuestList>( m_quests, (byte)13 ) ) return false;
-        if( !s.WriteArray<FishingKeyValue>( m_listTicket, (byte)14 ) ) return false;
-        if( !s.Write( __strDailyQuestDate, (byte)17 ) ) return false;
-        if( !s.WriteArray<FishingQuestParam>( m_listQuestParam, (byte)20 ) ) return false;
-        if( !s.WriteArray<FishingQuestParam>( m_listQuestDailyParam, (byte)21 ) ) return false;
-        if( !s.Write( __strMainAquaID, (byte)23 ) ) return false;
-        if( !s.WriteArray<FishingKeyValue>( m_listFirstEnter, (byte)24 ) ) return false;
-        if( !s.Write( __iSlotRod, (byte)25 ) ) return false;
-        if( !s.Write( __iBoxKey_Copper, (byte)29 ) ) return false;
-        if( !s.WriteArray<FishingKeyValue>( m_listFishbook, (byte)30 ) ) return false;
-        if( !s.Write( __iBoxKey_Silver, (byte)37 ) ) return false;
-        if( !s.Write( __iBoxKey_King, (byte)38 ) ) return false;
-        if( !s.WriteClass<FishingQuestCompleteV2>( m_QuestComplete, (byte)40 ) ) return false;
-        if( !s.WriteArray<FishingKeyValue>( m_listAchievementComplete, (byte)41 ) ) return false;
-        if( !s.WriteArray<FishingKeyValue>( m_listEventComplete, (byte)42 ) ) return false;
+        if( !s.Write( __iLevel, 1 ) ) return false;
+        if( !s.Write( __iExp, 2 ) ) return false;
+        if( !s.Write( __iCash, 3 ) ) return false;
+        if( !s.Write( __iGold, 4 ) ) return false;
+        if( !s.WriteArray<FishingItem>( m_listItem, 5 ) ) return false;
+        if( !s.WriteClass<FishingEquipment>( m_equipment, 6 ) ) return false;
+        if( !s.WriteArray<FishingRecord>( m_listRecord, 7 ) ) return false;
+        if( !s.WriteArray<FishingAchievement>( m_listAchievement, 9 ) ) return false;
+        if( !s.Write( __iEnergy, 11 ) ) return false;
+        if( !s.Write( __dateLastTime, 12 ) ) return false;
+        if( !s.WriteClass<FishingQuestList>( m_quests, 13 ) ) return false;
+        if( !s.WriteArray<FishingKeyValue>( m_listTicket, 14 ) ) return false;
+        if( !s.Write( __strDailyQuestDate, 17 ) ) return false;
+        if( !s.WriteArray<FishingQuestParam>( m_listQuestParam, 20 ) ) return false;
+        if( !s.WriteArray<FishingQuestParam>( m_listQuestDailyParam, 21 ) ) return false;
+        if( !s.Write( __strMainAquaID, 23 ) ) return false;
+        if( !s.WriteArray<FishingKeyValue>( m_listFirstEnter, 24 ) ) return false;
+        if( !s.Write( __iSlotRod, 25 ) ) return false;
+        if( !s.Write( __iBoxKey_Copper, 29 ) ) return false;
+        if( !s.WriteArray<FishingKeyValue>( m_listFishbook, 30 ) ) return false;
+        if( !s.Write( __iBoxKey_Silver, 37 ) ) return false;
+        if( !s.Write( __iBoxKey_King, 38 ) ) return false;
+        if( !s.WriteClass<FishingQuestCompleteV2>( m_QuestComplete, 40 ) ) return false;
+        if( !s.WriteArray<FishingKeyValue>( m_listAchievementComplete, 41 ) ) return false;
+        if( !s.WriteArray<FishingKeyValue>( m_listEventComplete, 42 ) ) return false;
         return	true;
     }
     /// <summary>
