@@ -156,7 +156,7 @@ public class FishingReqGacha : BProtocolBase
 		get { return __strItemID.val; }
 		set { __strItemID.val = value; }
 	}
-	public string m_strKeyTpye
+	public string m_strKeyType
 	{
 		get { return __KeyType.val; }
 		set { __KeyType.val = value; }

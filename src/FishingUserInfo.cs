@@ -329,7 +329,7 @@ public class FishingUserInfo : BProtocolBase
         }
         // The sign-in and purchase fields below have no binary tag, so JSON and their properties
         // are the only ways to fill them.
-        m_iSignKeeypDay = (int)json["m43"].i;
+        m_iSignKeepDay = (int)json["m43"].i;
         m_strLastSignDate = json["m44"].str;
         m_bFirstChestBuy = json["m45"].b;
         m_iFastPayIdx = (int)json["m46"].i;
@@ -564,7 +564,7 @@ public class FishingUserInfo : BProtocolBase
             _jsonm_listEventComplete.Add( t );
         }
         json.SetField( "m42", _jsonm_listEventComplete );
-        json.SetField( "m43", m_iSignKeeypDay ) ;
+        json.SetField( "m43", m_iSignKeepDay ) ;
         json.SetField( "m44", m_strLastSignDate ) ;
         json.SetField( "m45", m_bFirstChestBuy ) ;
         json.SetField( "m46", m_iFastPayIdx ) ;
@@ -825,9 +825,9 @@ public class FishingUserInfo : BProtocolBase
         }
     }
     /// <summary>
-    /// The name is spelled m_iSignKeeypDay. It backs __iSignKeepDay and JSON key m43.
+    /// Kept in __iSignKeepDay and carried under JSON key m43.
     /// </summary>
-    public int m_iSignKeeypDay
+    public int m_iSignKeepDay
     {
         get
         {

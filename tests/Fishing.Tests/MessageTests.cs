@@ -21,11 +21,11 @@ public class MessageTests
 		}
 	}
 
-	// FishingReqGacha's m_strKeyTpye is kept out of Read and Write by the message itself.
+	// FishingReqGacha's m_strKeyType is kept out of Read and Write by the message itself.
 	static IEnumerable<PropertyInfo> Carried(object msg)
 	{
 		return msg.GetType().GetProperties()
-			.Where(p => p.Name.StartsWith("m_") && p.CanWrite && p.Name != "m_strKeyTpye")
+			.Where(p => p.Name.StartsWith("m_") && p.CanWrite && p.Name != "m_strKeyType")
 			.OrderBy(p => p.Name);
 	}
 
@@ -121,7 +121,7 @@ public class MessageTests
 		Assert.Equal(user.m_iBoxKey_King, bin.m_iBoxKey_King);
 		Assert.Equal(user.m_strMainAquaID, bin.m_strMainAquaID);
 		Assert.Single(bin.m_listItem);
-		Assert.Equal(0, bin.m_iSignKeeypDay);
+		Assert.Equal(0, bin.m_iSignKeepDay);
 		Assert.False(bin.m_bFirstStagePresent);
 		Assert.Empty(bin.m_listMissionParam);
 
@@ -130,7 +130,7 @@ public class MessageTests
 		Assert.Equal(user.m_iBoxKey_King, json.m_iBoxKey_King);
 		Assert.Null(json.m_strMainAquaID);
 		Assert.Single(json.m_listItem);
-		Assert.Equal(user.m_iSignKeeypDay, json.m_iSignKeeypDay);
+		Assert.Equal(user.m_iSignKeepDay, json.m_iSignKeepDay);
 		Assert.Equal(user.m_strLastSignDate, json.m_strLastSignDate);
 		Assert.Equal(user.m_iFastPayIdx, json.m_iFastPayIdx);
 		Assert.True(json.m_bFirstChestBuy && json.m_bGiftBuy_GameFail_1 && json.m_bGiftBuy_GameFail_16 && json.m_bFirstStagePresent);
