@@ -153,11 +153,11 @@ public class FishingResFish : BProtocolBase
 	/// <summary>
 	/// Holds a string, carried by the string wrapper under tag 36 and key "m36".
 	/// </summary>
-	private BCryptString __iRewardItemAttr = new BCryptString();
-	public string m_iRewardItemAttr 
+	private BCryptString __strRewardItemAttr = new BCryptString();
+	public string m_strRewardItemAttr 
 	{
-		get{ return __iRewardItemAttr.val; }
-		set{ __iRewardItemAttr.val = value; }
+		get{ return __strRewardItemAttr.val; }
+		set{ __strRewardItemAttr.val = value; }
 	}
 	private BCryptString __strDropItemID = new BCryptString();
 	public string m_strDropItemID 
@@ -264,7 +264,7 @@ public class FishingResFish : BProtocolBase
 		if( !s.Read( __iRewardGoldBefore       , 33      ) ) return false;
 		if( !s.Read( __iRewardItemCount        , 34      ) ) return false;
 		if( !s.Read( __iRewardItemUpgrade      , 35      ) ) return false;
-		if( !s.Read( __iRewardItemAttr         , 36      ) ) return false;
+		if( !s.Read( __strRewardItemAttr       , 36      ) ) return false;
 		if( !s.Read( __strDropItemID           , 37      ) ) return false;
 		if( !s.Read( __iDropItemCount          , 38      ) ) return false;
 		if( !s.Read( __iFightingPlay           , 39      ) ) return false;
@@ -306,7 +306,7 @@ public class FishingResFish : BProtocolBase
 		if( !s.Write( __iRewardGoldBefore      , 33      ) ) return false;
 		if( !s.Write( __iRewardItemCount       , 34      ) ) return false;
 		if( !s.Write( __iRewardItemUpgrade     , 35      ) ) return false;
-		if( !s.Write( __iRewardItemAttr        , 36      ) ) return false;
+		if( !s.Write( __strRewardItemAttr      , 36      ) ) return false;
 		if( !s.Write( __strDropItemID          , 37      ) ) return false;
 		if( !s.Write( __iDropItemCount         , 38      ) ) return false;
 		if( !s.Write( __iFightingPlay          , 39      ) ) return false;
@@ -367,7 +367,7 @@ public class FishingResFish : BProtocolBase
 		m_iRewardGoldBefore         = (int   )json["m33"].n; 
 		m_iRewardItemCount          = (int   )json["m34"].n; 
 		m_iRewardItemUpgrade        = (int   )json["m35"].n; 
-		m_iRewardItemAttr           =         json["m36"].str; 
+		m_strRewardItemAttr         =         json["m36"].str; 
 		m_strDropItemID             =         json["m37"].str; 
 		m_iDropItemCount            = (int   )json["m38"].n; 
 		m_iFightingPlay             = (int   )json["m39"].n; 
@@ -430,7 +430,7 @@ public class FishingResFish : BProtocolBase
 		json.SetField("m33", m_iRewardGoldBefore       ); 
 		json.SetField("m34", m_iRewardItemCount        ); 
 		json.SetField("m35", m_iRewardItemUpgrade      ); 
-		json.SetField("m36", m_iRewardItemAttr         ); 
+		json.SetField("m36", m_strRewardItemAttr       ); 
 		json.SetField("m37", m_strDropItemID           ); 
 		json.SetField("m38", m_iDropItemCount          ); 
 		json.SetField("m39", m_iFightingPlay           ); 
@@ -479,7 +479,7 @@ public class FishingResFish : BProtocolBase
 		__iRewardGoldBefore.val       = v.m_iRewardGoldBefore      ;
 		__iRewardItemCount.val        = v.m_iRewardItemCount       ;
 		__iRewardItemUpgrade.val      = v.m_iRewardItemUpgrade     ;
-		__iRewardItemAttr.val         = v.m_iRewardItemAttr        ;
+		__strRewardItemAttr.val       = v.m_strRewardItemAttr      ;
 		__strDropItemID.val           = v.m_strDropItemID          ;
 		__iDropItemCount.val          = v.m_iDropItemCount         ;
 		__iFightingPlay.val           = v.m_iFightingPlay          ;
@@ -526,7 +526,7 @@ public class FishingResFish : BProtocolBase
 		__iRewardGoldBefore.SetCrypt();
 		__iRewardItemCount.SetCrypt();
 		__iRewardItemUpgrade.SetCrypt();
-		__iRewardItemAttr.SetCrypt();
+		__strRewardItemAttr.SetCrypt();
 		__strDropItemID.SetCrypt();
 		__iDropItemCount.SetCrypt();
 		__iFightingPlay.SetCrypt();
