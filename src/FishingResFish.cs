@@ -341,7 +341,7 @@ public class FishingResFish : BProtocolBase
 		// Only an array is read; any other type leaves the list as it was. Items are appended, so
 		// reading into an instance that already holds items keeps them. Elements that are not
 		// objects are skipped and logged only when DebugSwitch.bOn is set.
-		if( (int)json["m25"].type == (int)JSONObject.Type.ARRAY )
+		if( json["m25"].type == JSONObject.Type.ARRAY )
 		{
 			JSONObject j_m25 = json["m25"];
 			foreach( var j in j_m25.list )
@@ -375,7 +375,7 @@ public class FishingResFish : BProtocolBase
 		m_fFishCurHp                = (float )json["m41"].n; 
 		// Same rules as "m25": a non-array leaves the list unchanged, entries are appended, and
 		// non-object entries are skipped.
-		if( (int)json["m42"].type == (int)JSONObject.Type.ARRAY )
+		if( json["m42"].type == JSONObject.Type.ARRAY )
 		{
 			JSONObject j_m42 = json["m42"];
 			foreach( var j in j_m42.list )
